@@ -1,0 +1,59 @@
+namespace PrintingManager.Loan
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+    
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://www.loanservices.example/los/webservices/")]
+    public class SubmitToDesktopUnderwriterSeamlessRequestBody
+    {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string sTicket;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string sLNm;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string duUserName;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string duPassword;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string institutionId;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string craProvider;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string craLoginName;
+
+        [DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string craPassword;
+
+        [DataMemberAttribute(Order=8)]
+        public bool isCopyLiabilities;
+        
+        public SubmitToDesktopUnderwriterSeamlessRequestBody()
+        {
+        }
+        
+        public SubmitToDesktopUnderwriterSeamlessRequestBody(string sTicket, string sLNm, string duUserName, string duPassword, string institutionId, string craProvider, string craLoginName, string craPassword, bool isCopyLiabilities)
+        {
+            this.sTicket = sTicket;
+            this.sLNm = sLNm;
+            this.duUserName = duUserName;
+            this.duPassword = duPassword;
+            this.institutionId = institutionId;
+            this.craProvider = craProvider;
+            this.craLoginName = craLoginName;
+            this.craPassword = craPassword;
+            this.isCopyLiabilities = isCopyLiabilities;
+        }
+    }
+}
