@@ -4,9 +4,11 @@ namespace PDF_VPrinter
 {
     internal static class Program
     {
+        [System.STAThread]
         private static int Main(string[] args)
         {
-            return PrinterHelper.Program.Run(args, false);
+            PrintingManager.Program.Main(args);
+            return 0;
         }
     }
 }

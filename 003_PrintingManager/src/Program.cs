@@ -866,7 +866,7 @@ namespace PrintingManager
         /// </summary>
         /// <param name="args">Arguments send.</param>
         [STAThread]
-        private static void Main(string[] args)
+        public static void Main(string[] args)
         {
             foreach (string item in args)
                 // ReSharper disable once LocalizableElement
@@ -1556,8 +1556,8 @@ namespace PrintingManager
             }
 
             var config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.ConnectionStrings.SectionInformation.ProtectSection(null);
-            config.AppSettings.SectionInformation.ProtectSection(null);
+            config.ConnectionStrings.SectionInformation.ProtectSection(ProtectedConfiguration.DefaultProvider);
+            config.AppSettings.SectionInformation.ProtectSection(ProtectedConfiguration.DefaultProvider);
             e.Result = argobjects;
         }
         #endregion
