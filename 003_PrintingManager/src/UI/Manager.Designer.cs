@@ -70,9 +70,9 @@ namespace PrintingManager.UI
             // 
             // textBoxUserName
             // 
-            this.textBoxUserName.Location = new System.Drawing.Point(130, 22);
+            this.textBoxUserName.Location = new System.Drawing.Point(150, 22);
             this.textBoxUserName.Name = "textBoxUserName";
-            this.textBoxUserName.Size = new System.Drawing.Size(200, 20);
+            this.textBoxUserName.Size = new System.Drawing.Size(180, 20);
             // 
             // labelPassword
             // 
@@ -83,9 +83,9 @@ namespace PrintingManager.UI
             // 
             // textBoxPassword
             // 
-            this.textBoxPassword.Location = new System.Drawing.Point(130, 48);
+            this.textBoxPassword.Location = new System.Drawing.Point(150, 48);
             this.textBoxPassword.Name = "textBoxPassword";
-            this.textBoxPassword.Size = new System.Drawing.Size(200, 20);
+            this.textBoxPassword.Size = new System.Drawing.Size(180, 20);
             this.textBoxPassword.PasswordChar = '*';
             // 
             // buttonSignIn
@@ -118,9 +118,9 @@ namespace PrintingManager.UI
             // 
             // textBoxLoanNumber
             // 
-            this.textBoxLoanNumber.Location = new System.Drawing.Point(130, 22);
+            this.textBoxLoanNumber.Location = new System.Drawing.Point(150, 22);
             this.textBoxLoanNumber.Name = "textBoxLoanNumber";
-            this.textBoxLoanNumber.Size = new System.Drawing.Size(200, 20);
+            this.textBoxLoanNumber.Size = new System.Drawing.Size(180, 20);
             // 
             // labelDocumentClassification
             // 
@@ -131,9 +131,9 @@ namespace PrintingManager.UI
             // 
             // textBoxDocumentClassification
             // 
-            this.textBoxDocumentClassification.Location = new System.Drawing.Point(130, 48);
+            this.textBoxDocumentClassification.Location = new System.Drawing.Point(150, 48);
             this.textBoxDocumentClassification.Name = "textBoxDocumentClassification";
-            this.textBoxDocumentClassification.Size = new System.Drawing.Size(200, 20);
+            this.textBoxDocumentClassification.Size = new System.Drawing.Size(180, 20);
             // 
             // buttonSend
             // 
