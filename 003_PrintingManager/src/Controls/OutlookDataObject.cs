@@ -86,7 +86,8 @@ namespace PrintingManager.Controls
         /// </summary>
         private static string[] GetFileNames(Stream descriptor)
         {
-            using (var reader = new BinaryReader(descriptor, Encoding.Unicode))
+            descriptor.Position = 0;
+            using (var reader = new BinaryReader(descriptor, Encoding.Unicode, true))
             {
                 var names = new string[reader.ReadUInt32()];
                 for (int index = 0; index < names.Length; index++)

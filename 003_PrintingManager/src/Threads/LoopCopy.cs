@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Xml;
 using PrintingManager.Controls;
 
 namespace PrintingManager.Threads
@@ -21,6 +22,7 @@ namespace PrintingManager.Threads
 
         /// <summary>
         /// Copy the file once the source can be read, trying again until it can, for Program.WaitTimeout seconds.
+        /// Of an AVM XML file, the embedded PDF document is copied.
         /// </summary>
         public void Copy()
         {
@@ -29,7 +31,14 @@ namespace PrintingManager.Threads
             {
                 try
                 {
-                    File.Copy(_source, _destination, true);
+                    if (Path.GetExtension(_source).ToLower() == ".xml")
+                    {
+                        CopyEmbeddedPdf();
+                    }
+                    else
+                    {
+                        File.Copy(_source, _destination, true);
+                    }
                     return;
                 }
                 catch (IOException e)
@@ -42,6 +51,18 @@ namespace PrintingManager.Threads
                     Thread.Sleep(200);
                 }
             }
+        }
+
+        private void CopyEmbeddedPdf()
+        {
+            var xmlDoc = new XmlDocument();
+            using (var stream = new FileStream(_source, FileMode.Open, FileAccess.Read))
+            {
+                xmlDoc.Load(stream);
+            }
+            var document = xmlDoc.SelectSingleNode("/VALUATION_RESPONSE/REPORT/EMBEDDED_FILE/DOCUMENT") ??
+                           xmlDoc.SelectSingleNode("/VALUATION_RESPONSE/REPORT/FORM/IMAGE/EMBEDDED_FILE[@_Type='PDF']/DOCUMENT");
+            File.WriteAllBytes(_destination, Convert.FromBase64String(document.InnerText.Trim()));
         }
     }
 }
