@@ -86,6 +86,8 @@ def envelope(body):
 
 
 class Handler(BaseHTTPRequestHandler):
+    protocol_version = 'HTTP/1.1'  # keep-alive and "Expect: 100-continue", as the client expects of IIS
+
     def send(self, code, content, content_type='text/xml; charset=utf-8'):
         self.send_response(code)
         self.send_header('Content-Type', content_type)

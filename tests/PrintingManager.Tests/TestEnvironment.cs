@@ -219,6 +219,14 @@ namespace PrintingManager.Tests
         public void Dispose()
         {
             TestEnvironment.KillProcesses(Dir);
+            try
+            {
+                Directory.Delete(Dir, true);
+            }
+            catch (IOException)
+            {
+                // a killed program still ending
+            }
         }
     }
 }
