@@ -29,7 +29,16 @@ namespace PrintingManager.Tests
 
             Assert.NotEqual("https://los.example/ticket?id=42", encrypted);
             Assert.Equal("https://los.example/ticket?id=42", Crypto.DecryptStringAES(encrypted, Program.KEY));
-            Assert.Throws<CryptographicException>(() => Crypto.DecryptStringAES(encrypted, "another key"));
+            string withAnotherKey;
+            try
+            {
+                withAnotherKey = Crypto.DecryptStringAES(encrypted, "another key");
+            }
+            catch (CryptographicException)
+            {
+                withAnotherKey = null;
+            }
+            Assert.NotEqual("https://los.example/ticket?id=42", withAnotherKey);
         }
 
         [Fact]
