@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -27,7 +28,9 @@ namespace PrintingManager.Tests
 
         public void Dispose()
         {
-            // Under Mono no process shows a window handle, so each print starts a window of its own.
+            // Under Mono no process shows a window handle, so each print handed over starts a window of its own:
+            // once the jobs have ended, their windows go, before they take the next test's hand-over.
+            TestEnvironment.WaitFor(() => TestEnvironment.FindProcesses("PrintingManager.exe").Values.All(commandLine => commandLine.Contains(WindowFlag)), "the jobs ended");
             TestEnvironment.KillProcesses(WindowFlag);
         }
 

@@ -96,17 +96,34 @@ namespace PrintingManager.Tests
         }
 
         /// <summary>
-        /// Kills the programs started with <paramref name="text"/> in their command line.
+        /// The ids of the programs started with <paramref name="text"/> in their command line, and those command lines.
         /// </summary>
-        public static void KillProcesses(string text)
+        public static Dictionary<int, string> FindProcesses(string text)
         {
+            var found = new Dictionary<int, string>();
             foreach (var dir in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
             {
                 try
                 {
                     var id = int.Parse(Path.GetFileName(dir));
-                    if (id != Process.GetCurrentProcess().Id && File.ReadAllText(Path.Combine(dir, "cmdline")).Contains(text))
-                        Process.GetProcessById(id).Kill();
+                    var commandLine = File.ReadAllText(Path.Combine(dir, "cmdline"));
+                    if (id != Process.GetCurrentProcess().Id && commandLine.Contains(text)) found[id] = commandLine;
+                }
+                catch (IOException)
+                {
+                    // ended meanwhile
+                }
+            }
+            return found;
+        }
+
+        public static void KillProcesses(string text)
+        {
+            foreach (var id in FindProcesses(text).Keys)
+            {
+                try
+                {
+                    Process.GetProcessById(id).Kill();
                 }
                 catch (Exception)
                 {

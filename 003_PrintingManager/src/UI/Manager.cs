@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using PrintingManager.AuthService;
@@ -61,7 +62,9 @@ namespace PrintingManager.UI
                 using (var service = new AuthServiceSoapClient())
                 {
                     service.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(Program.WebServiceTimeout);
-                    Program.SetTicket(service.GetUserAuthTicket(textBoxUserName.Text.Trim(), textBoxPassword.Text));
+                    var userName = textBoxUserName.Text.Trim();
+                    var password = textBoxPassword.Text;
+                    Program.SetTicket(OffUiThread(() => service.GetUserAuthTicket(userName, password)));
                 }
             }
             catch (Exception ex)
@@ -165,7 +168,10 @@ namespace PrintingManager.UI
                 using (var service = new LoanSoapClient())
                 {
                     service.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(Program.UploadTimeout);
-                    result = service.RecievePdf(Program.GetTicket(), textBoxLoanNumber.Text.Trim(), textBoxDocumentClassification.Text.Trim(), content);
+                    var ticket = Program.GetTicket();
+                    var loanNumber = textBoxLoanNumber.Text.Trim();
+                    var classification = textBoxDocumentClassification.Text.Trim();
+                    result = OffUiThread(() => service.RecievePdf(ticket, loanNumber, classification, content));
                 }
 
                 var xml = new XmlDocument();
@@ -185,6 +191,15 @@ namespace PrintingManager.UI
             }
         }
         #endregion
+
+        /// <summary>
+        /// Call a web service on a pool thread while the window waits: under Mono a call made on the
+        /// window's thread may wait for that thread, and time out.
+        /// </summary>
+        private static string OffUiThread(Func<string> call)
+        {
+            return Task.Run(call).GetAwaiter().GetResult();
+        }
 
         private void ShowStatus(string message, bool isError)
         {
