@@ -16,9 +16,8 @@ namespace PrinterHelper.Controls
         /// <returns></returns>
         static string getRegistryApplicationPath(string applicationKey, bool is32bitReg = true)
         {
-            RegistryKey rk = RegistryExtension.OpenSubKey(RegistryHive.LocalMachine, applicationKey, false,
-                is32bitReg ? RegistryView.Registry32 : RegistryView.Registry64);
-
+            using (RegistryKey rk = RegistryExtension.OpenSubKey(RegistryHive.LocalMachine, applicationKey, false,
+                is32bitReg ? RegistryView.Registry32 : RegistryView.Registry64))
             if (rk != null)
             {
                 if (rk.ValueCount > 0)
@@ -29,10 +28,14 @@ namespace PrinterHelper.Controls
                 {
                     string[] subkeys = rk.GetSubKeyNames();
                     // reverse sort order to get latest version candidates, if there happen to be more than one
-                    System.Array.Sort(subkeys, (a, b) => b.CompareTo(a));
+                    System.Array.Sort(subkeys, (a, b) =>
+                    {
+                        System.Version va, vb;
+                        return System.Version.TryParse(a, out va) && System.Version.TryParse(b, out vb) ? vb.CompareTo(va) : b.CompareTo(a);
+                    });
                     foreach (var subkey in subkeys)
                     {
-                        RegistryKey srk = rk.OpenSubKey(subkey);
+                        using (RegistryKey srk = rk.OpenSubKey(subkey))
                         foreach (var name in srk.GetValueNames())
                         {
                             string val = srk.GetValue(name).ToString();
@@ -117,6 +120,7 @@ namespace PrinterHelper.Controls
             // Read the output stream first and then wait.
             string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
+            p.Close();
             return output;
         }
 
@@ -160,7 +164,8 @@ namespace PrinterHelper.Controls
             }
 
             object value = key.GetValue("InfPath");
-            if (value == null) return string.Empty; //(We're not able to find ghostpdf.inf - original file)
+            key.Close();
+            if (value == null) return GetOriginalInfFile(); //(We're not able to find ghostpdf.inf - original file)
 
             string driverPath = value.ToString(); //(%SystemRoot%\system32\spool\drivers\x64\3\gsprint\ghostpdf.inf)
             if (File.Exists(driverPath)) return driverPath;       // - Installed driver path
