@@ -268,9 +268,9 @@ namespace PrintingManager
         public static bool IsEmptyPrintQueue()
         {
             var escapedName = (PrinterName ?? "").Replace("\\", "\\\\").Replace("'", "\\'");
-            var scope = new ManagementObjectSearcher(new ObjectQuery("SELECT * FROM Win32_PrintJob WHERE Name like '" + escapedName + "%'"));
-
-            return scope.Get().Count == 0;
+            using (var scope = new ManagementObjectSearcher(new ObjectQuery("SELECT * FROM Win32_PrintJob WHERE Name like '" + escapedName + "%'")))
+            using (var jobs = scope.Get())
+                return jobs.Count == 0;
         }
 
         /// <summary>
@@ -511,10 +511,16 @@ namespace PrintingManager
             try
             {
                 var mo = new MSOutlook();
-                mo.Open(fileName);
-                mo.Print();
-                mo.Close(fromOutlook);
-                mo.Quit(fromOutlook, _currentPrinter);
+                try
+                {
+                    mo.Open(fileName);
+                    mo.Print();
+                }
+                finally
+                {
+                    mo.Close(fromOutlook);
+                    mo.Quit(fromOutlook, _currentPrinter);
+                }
             }
             catch (Exception e)
             {
@@ -532,7 +538,7 @@ namespace PrintingManager
             var start = new ProcessStartInfo(filePath)
                 {
                     Verb = verbToUse,
-                    Arguments = PrinterName,
+                    Arguments = "\"" + PrinterName + "\"",
                     CreateNoWindow = true,
                     WindowStyle = ProcessWindowStyle.Hidden,
                     UseShellExecute = true,
@@ -565,6 +571,11 @@ namespace PrintingManager
             else
             {
                 webBrowserForPrinting.Url = new Uri(@"file://" + fileName);                
+            }
+            // Pump messages until the page is loaded and printed (the add-in path runs no message loop).
+            while (!webBrowserForPrinting.IsDisposed)
+            {
+                Application.DoEvents();
             }
         }
 
@@ -846,7 +857,7 @@ namespace PrintingManager
             timer.Start();
             while (File.Exists(fileToCheck) || !IsEmptyPrintQueue())
             {
-                if (timer.Elapsed > TimeSpan.FromSeconds(5) && !HasUI())
+                if (File.Exists(fileToCheck) && timer.Elapsed > TimeSpan.FromSeconds(5) && !HasUI())
                 {
                     File.Delete(fileToCheck);
                 } else {
@@ -1148,7 +1159,7 @@ namespace PrintingManager
                     {
                         using (TextReader reader = new StreamReader(fs))
                         {
-                            PrinterName = reader.ReadLine();
+                            PrinterName = reader.ReadLine() ?? "";
                         }
                     }
                 }
@@ -1221,7 +1232,7 @@ namespace PrintingManager
                         var nameFile = tw.ReadLine();
                         // ReSharper disable once LocalizableElement
                         Console.WriteLine(nameFile);
-                        newFileName = nameFile;
+                        newFileName = nameFile ?? "";
                     }
                 }
             }
@@ -1651,7 +1662,7 @@ namespace PrintingManager
 
                 var processesName = Path.GetFileNameWithoutExtension(_fullProcessPath);
                 string processPath = _desiredDir + @"\" + Path.GetFileName(_fullProcessPath);
-                var allProcesses = Process.GetProcessesByName(processesName);
+                var allProcesses = Process.GetProcessesByName(processesName).Concat(Process.GetProcesses().Where(p => p.ProcessName.Contains("gswin")));
 
                 foreach (var process in allProcesses)
                 {

@@ -73,7 +73,7 @@ namespace PrintingManager.Tests
         }
 
         [Fact]
-        public void LoopCopyWaitsForALockedSource()
+        public void LoopCopyWaitsForALockedOrUnfinishedSource()
         {
             var source = Path.Combine(TestEnvironment.Work, "locked.pdf");
             var destination = Path.Combine(TestEnvironment.Work, "copied.pdf");
@@ -88,6 +88,36 @@ namespace PrintingManager.Tests
 
             Assert.True(copy.Join(5000));
             Assert.Equal("%PDF-1.4 still written", File.ReadAllText(destination));
+
+            // An AVM report is read again until it is whole; one without an embedded PDF ends the copy.
+            var avm = Path.Combine(TestEnvironment.Work, "valuation.xml");
+            var embedded = Path.Combine(TestEnvironment.Work, "embedded.pdf");
+            File.WriteAllText(avm, "<VALUATION_RESPONSE><REPORT><EMBEDDED_FILE><DOCUMENT>" + Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4 embedded")));
+            new Thread(() =>
+            {
+                Thread.Sleep(1000);
+                TestEnvironment.WaitFor(() => TryAppend(avm, "</DOCUMENT></EMBEDDED_FILE></REPORT></VALUATION_RESPONSE>"), "the report finished");
+            }).Start();
+            new LoopCopy(avm, embedded).Copy();
+            Assert.Equal("%PDF-1.4 embedded", File.ReadAllText(embedded));
+
+            File.WriteAllText(avm, "<VALUATION_RESPONSE><REPORT /></VALUATION_RESPONSE>");
+            File.Delete(embedded);
+            new LoopCopy(avm, embedded).Copy();
+            Assert.False(File.Exists(embedded));
+        }
+
+        private static bool TryAppend(string path, string text)
+        {
+            try
+            {
+                File.AppendAllText(path, text);
+                return true;
+            }
+            catch (IOException)
+            {
+                return false;
+            }
         }
 
         [Fact]

@@ -36,13 +36,16 @@ namespace PrintingManager.Controls
         }
 
         /// <summary>
-        /// Close the item without saving it.
+        /// Close the item, if it was opened, without saving it.
         /// </summary>
         /// <param name="fromOutlook">True when the item was dropped from the running Outlook.</param>
         public void Close(bool fromOutlook)
         {
-            _item.Close(OlDiscard);
-            Marshal.ReleaseComObject(_item);
+            if (_item != null)
+            {
+                _item.Close(OlDiscard);
+                Marshal.ReleaseComObject(_item);
+            }
             if (!fromOutlook) _application.Session.Logoff();
         }
 

@@ -130,18 +130,25 @@ namespace PrintingManager.Controls
                 {
                     // Copy the storage into one on memory, and read its bytes.
                     var storage = (IStorage)Marshal.GetObjectForIUnknown(medium.unionmember);
-                    ILockBytes lockBytes;
-                    IStorage copy;
-                    Marshal.ThrowExceptionForHR(CreateILockBytesOnHGlobal(IntPtr.Zero, true, out lockBytes));
-                    Marshal.ThrowExceptionForHR(StgCreateDocfileOnILockBytes(lockBytes, StgmCreateReadWriteShareExclusive, 0, out copy));
-                    storage.CopyTo(0, IntPtr.Zero, IntPtr.Zero, copy);
-                    copy.Commit(0);
-                    lockBytes.Flush();
-                    lockBytes.Stat(out stat, 1);
-                    contents = new byte[stat.cbSize];
-                    lockBytes.ReadAt(0, contents, contents.Length, IntPtr.Zero);
-                    Marshal.ReleaseComObject(copy);
-                    Marshal.ReleaseComObject(lockBytes);
+                    ILockBytes lockBytes = null;
+                    IStorage copy = null;
+                    try
+                    {
+                        Marshal.ThrowExceptionForHR(CreateILockBytesOnHGlobal(IntPtr.Zero, true, out lockBytes));
+                        Marshal.ThrowExceptionForHR(StgCreateDocfileOnILockBytes(lockBytes, StgmCreateReadWriteShareExclusive, 0, out copy));
+                        storage.CopyTo(0, IntPtr.Zero, IntPtr.Zero, copy);
+                        copy.Commit(0);
+                        lockBytes.Flush();
+                        lockBytes.Stat(out stat, 1);
+                        contents = new byte[stat.cbSize];
+                        lockBytes.ReadAt(0, contents, contents.Length, IntPtr.Zero);
+                    }
+                    finally
+                    {
+                        if (copy != null) Marshal.ReleaseComObject(copy);
+                        if (lockBytes != null) Marshal.ReleaseComObject(lockBytes);
+                        Marshal.ReleaseComObject(storage);
+                    }
                 }
                 return new MemoryStream(contents);
             }

@@ -21,8 +21,8 @@ namespace PrintingManager.Threads
         }
 
         /// <summary>
-        /// Copy the file once the source can be read, trying again until it can, for Program.WaitTimeout seconds.
-        /// Of an AVM XML file, the embedded PDF document is copied.
+        /// Copy the file once the source can be read, and of an AVM XML file once it is whole, trying again until
+        /// then, for Program.WaitTimeout seconds. Of an AVM XML file, the embedded PDF document is copied.
         /// </summary>
         public void Copy()
         {
@@ -41,9 +41,9 @@ namespace PrintingManager.Threads
                     }
                     return;
                 }
-                catch (IOException e)
+                catch (Exception e)
                 {
-                    if (DateTime.Now > timeout)
+                    if (!(e is IOException || e is XmlException) || DateTime.Now > timeout)
                     {
                         Operations.HandleException(e);
                         return;
