@@ -105,11 +105,9 @@ class Handler(BaseHTTPRequestHandler):
         if operations is None or action not in operations:
             return self.send(404, b'Not found', 'text/plain')
         try:
-            # Elements are matched by local name: the body namespaces differ between the client's types.
-            request = next(e for e in ET.fromstring(data).iter() if e.tag.rsplit('}', 1)[-1] == action)
-            args = {child.tag.rsplit('}', 1)[-1]: child.text or '' for child in request}
+            request = ET.fromstring(data).find('.//{%s}%s' % (NS, action))
             operation = operations[action]
-            answer = operation(*[args.get(name) for name in inspect.signature(operation).parameters])
+            answer = operation(*[request.findtext('{%s}%s' % (NS, name)) for name in inspect.signature(operation).parameters])
             self.send(200, envelope('<%sResponse xmlns="%s"><%sResult>%s</%sResult></%sResponse>'
                                     % (action, NS, action, escape(answer), action, action)))
         except Fault as e:

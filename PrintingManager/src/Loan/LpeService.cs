@@ -11,7 +11,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class SaveMismo23RequestBody
     {
         
@@ -39,7 +39,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class LoadMismo23ByLoanNameRequestBody
     {
         
@@ -67,7 +67,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class GetPdfByLoanNameRequestBody
     {
         
@@ -95,7 +95,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class UploadLONXmlRequestBody
     {
         
@@ -123,7 +123,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class SearchRequestBody
     {
         
@@ -147,7 +147,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class RunInternalPricingRequestBody
     {
         
@@ -175,7 +175,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace = "http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace = "http://www.lendersoffice.com/los/webservices/")]
     public class RunQuickPricerRequestBody
     {
         [DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
@@ -198,7 +198,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace = "http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace = "http://www.lendersoffice.com/los/webservices/")]
     public class RunQuickPricerForLockDeskRequestBody
     {
         [DataMemberAttribute(EmitDefaultValue = false, Order = 0)]
@@ -221,7 +221,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://services.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class SubmitTotalScorecardRequestBody
     {
         

@@ -8,7 +8,7 @@ namespace PrintingManager.Loan
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [DataContractAttribute(Namespace="http://www.loanservices.example/los/webservices/")]
+    [DataContractAttribute(Namespace="http://www.lendersoffice.com/los/webservices/")]
     public class SubmitToLoanProspectorSeamlessRequestBody
     {
         
