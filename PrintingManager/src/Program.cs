@@ -436,14 +436,10 @@ namespace PrintingManager
                 ms.Flush();
                 ms.Position = 0;
 
-                string ret = "";
-
                 using (var reader = new StreamReader(ms))
                 {
-                    ret = reader.ReadToEnd();
+                    return reader.ReadToEnd();
                 }
-
-                return ret;
             }
         }
 
@@ -704,22 +700,18 @@ namespace PrintingManager
             {
                 string owner = WindowsIdentity.GetCurrent().Name;
 
-                using (var exeProcess = new Process())
+                string processPath = _desiredDir + @"\" + Path.GetFileName(_fullProcessPath);
+                var processes = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(_fullProcessPath));
+                int numberProcess = 0;
+                foreach (var process in processes)
                 {
-                    exeProcess.StartInfo.FileName = _desiredDir + @"\" + Path.GetFileName(_fullProcessPath);
-
-                    var processes = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(_fullProcessPath));
-                    int numberProcess = 0;
-                    foreach (var process in processes)
+                    if (owner == Operations.GetProcessOwner(process.Id) && process.MainModule.FileName.Equals(processPath))
                     {
-                        if (owner == Operations.GetProcessOwner(process.Id) && process.MainModule.FileName.Equals(exeProcess.StartInfo.FileName))
-                        {
-                            numberProcess++;
-                        }
+                        numberProcess++;
                     }
-
-                    if (numberProcess == 1) return READY_STATE;
                 }
+
+                if (numberProcess == 1) return READY_STATE;
 
                 var fileName = PrinterFolder + @"\" + StatusFile;
 
@@ -914,8 +906,7 @@ namespace PrintingManager
                     return;
                 }
 
-                var isArgsEqualsToOne = args.Length == 1;
-                if (isArgsEqualsToOne)
+                if (args.Length == 1)
                 {
                     args = AnalysisPDFCreatorVariable(args[0]);
                 }
@@ -940,15 +931,11 @@ namespace PrintingManager
                     {
                         if (args[0] == null)
                         {
-                            using (var exeProcess = new Process())
+                            if (HasUI())
                             {
-                                exeProcess.StartInfo.FileName = _desiredDir + @"\" + Path.GetFileName(_fullProcessPath);
-                                if (HasUI())
-                                {
-                                    LogData.Log(SHOW_ERROR_LOG + Environment.NewLine + "UI is existed");
-                                    MessageBox.Show("PDF VPrinter is running.");
-                                    return;
-                                }
+                                LogData.Log(SHOW_ERROR_LOG + Environment.NewLine + "UI is existed");
+                                MessageBox.Show("PDF VPrinter is running.");
+                                return;
                             }
                             RefreshApp();
                         }
@@ -1062,7 +1049,7 @@ namespace PrintingManager
                     };
             }
 
-            var fileingFileDir = Path.GetDirectoryName(fileLocation);
+            var infoFileDir = Path.GetDirectoryName(fileLocation);
             var filenames = new string[2];
 
             using (StreamReader sr = new StreamReader(fileLocation, Encoding.UTF8))
@@ -1073,7 +1060,7 @@ namespace PrintingManager
                     line = line.Replace("\0", string.Empty);
                     if (line.StartsWith("SpoolFileName="))
                     {
-                        string filename = fileingFileDir + "\\" + line.Split('=')[1];
+                        string filename = infoFileDir + "\\" + line.Split('=')[1];
                         if (!File.Exists(filename))
                         {
                             return new[]
@@ -1456,7 +1443,7 @@ namespace PrintingManager
         /// <returns>Ticket in value.</returns>
         public static string GetTicket()
         {
-            var keyName = "Printers" + @"\" + @"Settings" + @"\" + @"MelreRen " + PrinterName;
+            var keyName = @"Printers\Settings\MelreRen " + PrinterName;
             using (var key = Registry.CurrentUser.OpenSubKey(keyName))
             {
                 if (key == null)
@@ -1475,7 +1462,7 @@ namespace PrintingManager
         /// <param name="value">Ticket value want to set.</param>
         public static void SetTicket(string value)
         {
-            var keyName = "Printers" + @"\" + @"Settings" + @"\" + @"MelreRen " + PrinterName;
+            var keyName = @"Printers\Settings\MelreRen " + PrinterName;
             using (var key = Registry.CurrentUser.CreateSubKey(keyName))
             {
                 if (key == null) return;
@@ -1632,7 +1619,6 @@ namespace PrintingManager
 
             var processes = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(_fullProcessPath));
             var isLive = false;
-            int numberProcess = 0;
 
             string processName = _desiredDir + @"\" + Path.GetFileName(_fullProcessPath);
 
@@ -1640,7 +1626,6 @@ namespace PrintingManager
             {
                 if (owner == Operations.GetProcessOwner(process.Id) && process.MainModule.FileName.Equals(processName))
                 {
-                    numberProcess++;
                     if (process.MainWindowHandle != IntPtr.Zero)
                     {
                         isLive = true;
@@ -1690,18 +1675,18 @@ namespace PrintingManager
             private string fName;
             public ArrayList indexes;
 
-            public OutlookFileInfo(string fileName, int _index)
+            public OutlookFileInfo(string fileName, int index)
             {
                 this.fName = fileName;
                 this.indexes = new ArrayList();
-                this.indexes.Add(_index);
+                this.indexes.Add(index);
             }
 
-            public bool Duplicate(string fileName, int _index)
+            public bool Duplicate(string fileName, int index)
             {
                 if (this.fName == fileName)
                 {
-                    this.indexes.Add(_index);
+                    this.indexes.Add(index);
                     return true;
                 }
                 else return false;
@@ -1711,7 +1696,7 @@ namespace PrintingManager
             {
                 for (int indexA = 0; indexA < indexes.Count; indexA++)
                 {
-                    if (int.Parse(indexes[indexA].ToString()) == index)
+                    if ((int)indexes[indexA] == index)
                     {
                         if (indexA == 0) return fName;
                         else return Path.GetFileNameWithoutExtension(fName) + "_" + indexA + Path.GetExtension(fName);
