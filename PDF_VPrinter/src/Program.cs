@@ -1,5 +1,3 @@
-using PrinterHelper;
-
 namespace PDF_VPrinter
 {
     internal static class Program

@@ -75,12 +75,12 @@ namespace PrinterHelper.Controls {
         {
             // Create a new Registry handle using the handle from the original key
             Type safeRegistryHandleType = typeof(SafeHandleZeroOrMinusOneIsInvalid).Assembly.GetType("Microsoft.Win32.SafeHandles.SafeRegistryHandle");
-            ConstructorInfo safeRegistryHandleConstructorType = safeRegistryHandleType.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(bool) }, null);
-            object safeHandle = safeRegistryHandleConstructorType.Invoke(new object[] { hKey, ownsHandle });
+            ConstructorInfo safeRegistryHandleConstructor = safeRegistryHandleType.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(IntPtr), typeof(bool) }, null);
+            object safeHandle = safeRegistryHandleConstructor.Invoke(new object[] { hKey, ownsHandle });
             // Create a new Registry key using the handle
-            Type registryKeyConstructor = typeof(RegistryKey);
-            ConstructorInfo safeRegistryHandleconstructorType = registryKeyConstructor.GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { safeRegistryHandleType, typeof(bool) }, null);
-            return (RegistryKey)safeRegistryHandleconstructorType.Invoke(new object[] { safeHandle, writable });
+            Type registryKeyType = typeof(RegistryKey);
+            ConstructorInfo registryKeyConstructor = registryKeyType.GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { safeRegistryHandleType, typeof(bool) }, null);
+            return (RegistryKey)registryKeyConstructor.Invoke(new object[] { safeHandle, writable });
         }
 
         [DllImport("advapi32.dll", CharSet = CharSet.Auto)]

@@ -37,10 +37,10 @@ namespace PrintingManager.Controls
                 SaveDomain();
 
                 //delete info file
-                string iFile = Program.PrinterFolder + "\\" + Program.InfoFile;
-                if (File.Exists(iFile))
+                string infoFile = Program.PrinterFolder + "\\" + Program.InfoFile;
+                if (File.Exists(infoFile))
                 {
-                    File.Delete(iFile);
+                    File.Delete(infoFile);
                 }
 
                 //set ticket
@@ -119,13 +119,13 @@ namespace PrintingManager.Controls
 
         public static string GetPrimaryDomain()
         {
-            NameValueCollection appSettings = ConfigurationManager.GetSection("domainSettings") as NameValueCollection;
-            if (appSettings != null)
+            NameValueCollection domainSettings = ConfigurationManager.GetSection("domainSettings") as NameValueCollection;
+            if (domainSettings != null)
             {
-                if (appSettings.Get("Primary_Domain") != null)
+                if (domainSettings.Get("Primary_Domain") != null)
                 {
-                    if(Operations.IsValidUrl(appSettings.Get("Primary_Domain")))
-                        return appSettings.Get("Primary_Domain");
+                    if(Operations.IsValidUrl(domainSettings.Get("Primary_Domain")))
+                        return domainSettings.Get("Primary_Domain");
                 }
             }
             else
